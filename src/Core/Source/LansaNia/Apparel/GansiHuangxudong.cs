@@ -7,6 +7,8 @@ namespace LansaNia
 {
     public partial class GansiHuangxudong : Apparel
     {
+        private bool init;
+
         public override void DrawWornExtras()
         {
             if (!wearer.DestroyedOrNull())
