@@ -15,8 +15,7 @@ namespace LansaNia
             {
                 if (!init)
                 {
-                    ApparelGraphicRecord record = new ApparelGraphicRecord();
-                    ApparelGraphicRecordGetter.TryGetGraphicApparel(this, wearer.story.bodyType, out record);
+                    ApparelGraphicRecordGetter.TryGetGraphicApparel(this, wearer.story.bodyType, out ApparelGraphicRecord record);
                     wearer.Drawer.renderer.graphics.apparelGraphics.Remove(record);
                     this.init = true;
                     PortraitsCache.Clear();
