@@ -31,9 +31,9 @@ namespace LansaNia
                 {
                     Material material = GraphicDatabase.Get<Graphic_Multi>(this.def.graphicData.texPath, ShaderDatabase.Cutout, Vector2.one, this.DrawColor).MatAt(wearer.Rotation, null);
 
-                    Vector3 newScale = new Vector3(1f, 1f, 1f);
+                    Vector3 newScale = Vector3.one;
                     Matrix4x4 matrix = default(Matrix4x4);
-                    Vector3 loc = new Vector3(0, 0, 0);
+                    Vector3 loc = Vector3.zero;
                     if (wearer.Rotation == Rot4.West)
                     {
                         loc = new Vector3(-0.1f, 0, 0);
